@@ -7,26 +7,12 @@ using Xunit;
 
 public class NavUsingTagTests
 {
-    // Wired as the Optix runtime does: faceplate, panel, NavText, then the NetLogic's own node.
-    private static (UAObject selectedData, UAVariable raCurrentNode, raSDK1_NL_NavUsingTag netLogic) Build(string dbName)
-    {
-        var faceplate = new raC_1_01_raC_Dvc_HI_1756xWS_Faceplate { BrowseName = "Faceplate" };
-        faceplate.Add(new UAVariable("raDefaultDBName") { Value = dbName });
-        var selectedData = faceplate.Add(new UAObject("SelectedData"));
-        selectedData.SetAlias("raCurrentNode", null);
-        var navText = faceplate.Add(new UAObject("Panel")).Add(new raC_1_01_raC_Dvc_HI_1756xWS_GS_NavText { BrowseName = "NavText" });
-        var logicObject = navText.Add(new UAObject("raSDK1_NL_NavUsingTag"));
-        var raCurrentNode = logicObject.Add(new UAVariable("raCurrentNode") { Value = "DB_Open" });
-        raCurrentNode.SetAlias("Holder", InformationModel.Make("DB_Open"));
-        return (selectedData, raCurrentNode, new raSDK1_NL_NavUsingTag { LogicObject = logicObject });
-    }
-
     private static string LastLogLine() => File.ReadLines("LogFileErrors.log").Last();
 
     [Fact]
     public void NavTagPointsAliasAtDefaultDBAndReleasesOldHolder()
     {
-        var (selectedData, raCurrentNode, netLogic) = Build("DB_Ch0");
+        var (selectedData, raCurrentNode, netLogic) = FaceplateModel.Build("DB_Ch0");
         netLogic.NavTag();
         Assert.Equal(new NodeId("DB_Ch0"), selectedData.GetAlias("raCurrentNode").TargetNodeId);
         Assert.Equal("DB_Ch0", raCurrentNode.Value);
@@ -37,7 +23,7 @@ public class NavUsingTagTests
     [Fact]
     public void NavTagWithoutDBNameLeavesAliasAndLogsError()
     {
-        var (selectedData, raCurrentNode, netLogic) = Build("");
+        var (selectedData, raCurrentNode, netLogic) = FaceplateModel.Build("");
         netLogic.NavTag();
         Assert.Null(selectedData.GetAlias("raCurrentNode").TargetNodeId);
         Assert.Equal("DB_Open", raCurrentNode.Value);
